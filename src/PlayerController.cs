@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
+    float movementSpeed;
+    GameObject camera;
+    Camera cameraProjector;
     public PlayerController() {
         movementSpeed = 2.5f;
     }
