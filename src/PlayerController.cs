@@ -2,12 +2,9 @@ using UnityEngine;
 
 public partial class PlayerController : MonoBehaviour
 {
-    float movementSpeed;
+    float movementSpeed = 2.5f;
     GameObject camera;
     Camera cameraProjector;
-    public PlayerController() {
-        movementSpeed = 2.5f;
-    }
 
     private void Awake() {
         camera = new GameObject("Cam");
